@@ -14,6 +14,14 @@ sealed class Camera : IDisposable {
     if (connect) Assert.Equal(0, RalsatoSDK_CSharp.CameraConnect(Obj));
   }
 
+  // A connected camera with the channels streaming and acquisition started.
+  public static Camera Streaming(params ushort[] channels) {
+    var cam = new Camera();
+    foreach (ushort c in channels) Assert.Equal(0, RalsatoSDK_CSharp.StreamOn(cam, c));
+    Assert.Equal(0, RalsatoSDK_CSharp.AcquisitionStart(cam));
+    return cam;
+  }
+
   public void Dispose() => RalsatoSDK_CSharp.DestroyCamera(Obj);
 
   public static implicit operator SWIGTYPE_p_CAMERA_OBJECT(Camera c) => c.Obj;

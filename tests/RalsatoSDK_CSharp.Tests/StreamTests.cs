@@ -5,13 +5,6 @@ public class StreamTests {
   const uint Mono8 = 0x01080001, BGR8 = 0x02180015, Coord3D_ABC16 = 0x023000B9;
   static readonly byte[] Buffer = new byte[7864320];
 
-  static Camera Streaming(params ushort[] channels) {
-    var cam = new Camera();
-    foreach (ushort c in channels) Assert.Equal(0, StreamOn(cam, c));
-    Assert.Equal(0, AcquisitionStart(cam));
-    return cam;
-  }
-
   static short[] Points(byte[] data, PhotoInfoCSharp info) {
     short[] xyz = new short[info.pixel_width * info.pixel_height * 3];
     System.Buffer.BlockCopy(data, 0, xyz, 0, xyz.Length * 2);
@@ -20,7 +13,7 @@ public class StreamTests {
 
   [Fact]
   public void ContinuousCapturesAreNewFramesOfTheScene() {
-    using var cam = Streaming(1);
+    using var cam = Camera.Streaming(1);
     using var info = new PhotoInfoCSharp();
     float[] Kc = new float[5], K = new float[9];
     GetCamInternelParameter(cam, 0, Kc, K);
@@ -48,7 +41,7 @@ public class StreamTests {
 
   [Fact]
   public void WithTheLaserOffThePointCloudHasNoPoint() {
-    using var cam = Streaming(1);
+    using var cam = Camera.Streaming(1);
     using var info = new PhotoInfoCSharp();
     try {
       SetLaserStatus(cam, 0);
@@ -61,7 +54,7 @@ public class StreamTests {
 
   [Fact]
   public void ALongerExposureGivesABrighterGrayFrame() {
-    using var cam = Streaming(0);
+    using var cam = Camera.Streaming(0);
     using var info = new PhotoInfoCSharp();
     double Mean(int exposure) {
       SetExposureTime(cam, exposure, 0);
@@ -78,7 +71,7 @@ public class StreamTests {
 
   [Fact]
   public void RgbFramesAreBgrOfTheRgbSensor() {
-    using var cam = Streaming(2);
+    using var cam = Camera.Streaming(2);
     using var info = new PhotoInfoCSharp();
     Assert.Equal(0, TryCaptureCSharp(cam, 2, info, Buffer, Buffer.Length));
     Assert.Equal((1280u, 960u, BGR8, (ushort)2), (info.pixel_width, info.pixel_height, info.pixel_format, info.stream_channel_index_));
@@ -108,7 +101,7 @@ public class StreamTests {
 
   [Fact]
   public void PlainCapturesPointPixelAtTheCamerasBuffer() {
-    using var cam = Streaming(0, 1);
+    using var cam = Camera.Streaming(0, 1);
     using var photo = new PhotoInfo();
     Assert.Equal(0, Capture(cam, 1, photo));
     Assert.Equal((Coord3D_ABC16, 640u * 480 * 6), (photo.pixel_format, photo.pixel_length));
@@ -123,7 +116,7 @@ public class StreamTests {
 
   [Fact]
   public void TimestampsComeWithFramesWhileEnabled() {
-    using var cam = Streaming(0);
+    using var cam = Camera.Streaming(0);
     using var info = new PhotoInfoCSharp();
     CaptureCSharp(cam, 0, info, Buffer, Buffer.Length);
     Assert.Equal(0u, info.timestamp_high | info.timestamp_low);
@@ -139,7 +132,7 @@ public class StreamTests {
 
   [Fact]
   public void TriggeredFramesWaitInAQueueOfTheBufferLength() {
-    using var cam = Streaming(1);
+    using var cam = Camera.Streaming(1);
     using var info = new PhotoInfoCSharp();
     try {
       Assert.Equal(0, SetTriggerMode(cam, 1));
@@ -180,7 +173,7 @@ public class StreamTests {
 
   [Fact]
   public void TheRgbTriggerMakesAFrameOnTheRgbChannelOnly() {
-    using var cam = Streaming(1, 2);
+    using var cam = Camera.Streaming(1, 2);
     using var info = new PhotoInfoCSharp();
     try {
       SetTriggerMode(cam, 1);
@@ -201,7 +194,7 @@ public class StreamTests {
 
   [Fact]
   public void SetRoiNarrowsTheChannelsFrames() {
-    using var cam = Streaming(1);
+    using var cam = Camera.Streaming(1);
     using var info = new PhotoInfoCSharp();
     Assert.Equal(-1, SetRoi(cam, 1, 64, 48, 600, 8));
     Assert.Equal(0, SetRoi(cam, 1, 64, 48, 8, 8));
@@ -237,7 +230,7 @@ public class StreamTests {
 
   [Fact]
   public void StatisticsCountWhatTheChannelDelivered() {
-    using var cam = Streaming(0);
+    using var cam = Camera.Streaming(0);
     using var info = new PhotoInfoCSharp();
     for (int n = 0; n < 4; n++) CaptureCSharp(cam, 0, info, Buffer, Buffer.Length);
     CaptureCSharp(cam, 0, info, new byte[10], 10);
