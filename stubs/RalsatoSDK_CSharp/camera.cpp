@@ -528,21 +528,21 @@ EXPORT int CSharp_WriteStringRegister(CameraObject *cam, const char *key, unsign
 
 static std::string xml(Device *dev);
 
+// Four bytes of a string register, big-endian, zero past the text.
+static unsigned int chars(const std::string &s, size_t at) {
+  unsigned int v = 0;
+  for (size_t i = at; i < at + 4; i++) v = v << 8 | (i < s.size() ? (unsigned char)s[i] : 0);
+  return v;
+}
+
 static bool read_register(Device *dev, unsigned int addr, unsigned int &out) {
-  std::map<unsigned int, std::string> strings = {
-      {0x0200, "Local:RalsatoSDK.xml;10000000;" + std::to_string(xml(dev).size())}, {0x0400, ""}};
-  for (auto &n : dev->nodes)
-    if (n.type == TYPE_STRING) strings[n.addr] = n.text, strings[n.addr].resize((size_t)n.max);
-  for (auto &s : strings) {  // string registers read four bytes at a time, big-endian
-    size_t len = s.first == 0x0200 || s.first == 0x0400 ? 512 : s.second.size();
-    if (addr < s.first || addr + 4 > s.first + len) continue;
-    out = 0;
-    for (unsigned int i = 0; i < 4; i++) {
-      size_t at = addr - s.first + i;
-      out = out << 8 | (at < s.second.size() ? (unsigned char)s.second[at] : 0);
-    }
+  if (addr >= 0x0200 && addr + 4 <= 0x0600) {  // the first and second URL of the XML
+    std::string url = addr < 0x0400 ? "Local:RalsatoSDK.xml;10000000;" + std::to_string(xml(dev).size()) : "";
+    out = chars(url, (addr - 0x0200) % 0x0200);
     return true;
   }
+  for (auto &n : dev->nodes)
+    if (n.type == TYPE_STRING && addr >= n.addr && addr + 4 <= n.addr + n.max) return out = chars(n.text, addr - n.addr), true;
   for (auto &n : dev->nodes) {
     if (n.addr != addr || n.type == TYPE_STRING) continue;
     if (n.access == WO) return false;
@@ -914,7 +914,7 @@ static Frame make_frame(CameraObject *cam, int c) {
 static void push(CameraObject *cam, int c, Frame f) {  // a triggered frame arrives in the channel's queue
   Channel &ch = cam->ch[c];
   if (ch.queue.size() >= ch.max_buffer) {
-    ch.underruns++;
+    ch.stats.underruns++;
     say(2, "channel %d: buffer full, frame %u dropped", c, f.info.block_id);
     return;
   }
@@ -933,13 +933,10 @@ EXPORT int CSharp_StreamOn(CameraObject *cam, unsigned short c) {
   LOCK;
   Channel *ch = channel(cam, c);
   if (!held(cam) || !ch) return -1;
-  Channel fresh;
-  fresh.max_buffer = ch->max_buffer, fresh.select_timeout = ch->select_timeout, fresh.packet_timeout = ch->packet_timeout;
-  fresh.block_timeout = ch->block_timeout, fresh.resend_ratio = ch->resend_ratio, fresh.resend = ch->resend, fresh.roi = ch->roi;
-  fresh.on = true;
-  fresh.since = Clock::now();
-  fresh.times.bin_steps = 1000, fresh.times.n_bins = RECIEVE_TIME_STATISTICS_LENGTH;
-  *ch = std::move(fresh);
+  ch->on = true;
+  ch->queue.clear();
+  ch->block_id = 0;
+  ch->stats = Statistics();
   cam->dev->sc_dest = COMPUTER_IP, cam->dev->sc_port = 50000 + c;
   camera_log(cam->dev, "StreamOn channel " + std::to_string(c));
   return 0;
@@ -956,26 +953,20 @@ EXPORT int CSharp_StreamOff(CameraObject *cam, unsigned short c) {
   return 0;
 }
 
-EXPORT int CSharp_AcquisitionStart(CameraObject *cam) {
-  LOCK;
+static int acquisition(CameraObject *cam, bool on) {
   if (!held(cam)) return -1;
-  cam->dev->acquiring = true;
-  camera_log(cam->dev, "AcquisitionStart");
-  return 0;
-}
-
-EXPORT int CSharp_AcquisitionStop(CameraObject *cam) {
-  LOCK;
-  if (!held(cam)) return -1;
-  cam->dev->acquiring = false;
-  camera_log(cam->dev, "AcquisitionStop");
+  cam->dev->acquiring = on;
+  camera_log(cam->dev, on ? "AcquisitionStart" : "AcquisitionStop");
   g_frames.notify_all();
   return 0;
 }
 
+EXPORT int CSharp_AcquisitionStart(CameraObject *cam) { LOCK; return acquisition(cam, true); }
+EXPORT int CSharp_AcquisitionStop(CameraObject *cam) { LOCK; return acquisition(cam, false); }
+
 EXPORT void CSharp_FlushBuffer(CameraObject *cam, unsigned short c) {
   LOCK;
-  if (Channel *ch = channel(cam, c)) ch->aborted += (unsigned int)ch->queue.size(), ch->queue.clear();
+  if (Channel *ch = channel(cam, c)) ch->stats.aborted += (unsigned int)ch->queue.size(), ch->queue.clear();
 }
 
 EXPORT int CSharp_SetRoi(CameraObject *cam, int c, int size_x, int size_y, int offset_x, int offset_y) {
@@ -1037,8 +1028,8 @@ static int next_frame(CameraObject *cam, int c, long long wait_ms, Frame &f, std
   if (wait_ms < 0) g_frames.wait(lk, ready);
   else g_frames.wait_for(lk, std::chrono::milliseconds(wait_ms), ready);
   if (ch->queue.empty() || !ch->on) {
-    ch->failures++;
-    if (wait_ms > 0) ch->timeouts++, say(2, "channel %d: no frame within %lld ms", c, wait_ms);
+    ch->stats.failures++;
+    if (wait_ms > 0) ch->stats.timeouts++, say(2, "channel %d: no frame within %lld ms", c, wait_ms);
     return -1;
   }
   f = std::move(ch->queue.front());
@@ -1051,18 +1042,18 @@ static int deliver(CameraObject *cam, int c, Frame &f, PhotoInfoCSharp *info, un
   Channel &ch = cam->ch[c];
   const size_t n = f.data.size();
   if (!plain && (!dst || size < n)) {
-    ch.failures++, ch.size_mismatch++;
+    ch.stats.failures++, ch.stats.size_mismatch++;
     return fail("the buffer is smaller than the frame", std::to_string(n) + " bytes");
   }
   auto start = Clock::now();
   *info = f.info;
   if (plain) ch.plain.assign(f.data.begin(), f.data.end()), plain->pixel = (char *)ch.plain.data();
   else memcpy(dst, f.data.data(), n);
-  ch.completed++;
-  ch.bytes += n;
+  ch.stats.completed++;
+  ch.stats.bytes += n;
   const size_t per_packet = (size_t)value_of(cam->dev, "GevSCPSPacketSize") - IP_HEADER_LEN - UDP_HEADER_LEN - IMAGE_PACKET_HEADER_LEN;
-  ch.packets += (unsigned int)((n + per_packet - 1) / per_packet);
-  StatisticsData &t = ch.times;
+  ch.stats.packets += (unsigned int)((n + per_packet - 1) / per_packet);
+  StatisticsData &t = ch.stats.times;
   const long long us = f.micros + std::chrono::duration_cast<std::chrono::microseconds>(Clock::now() - start).count();
   if (!t.count || us < t.min) t.min = (int)us;
   if (!t.count || us > t.max) t.max = (int)us;
@@ -1109,8 +1100,8 @@ EXPORT void CSharp_GetBlockStatistics(CameraObject *cam, unsigned short c, unsig
   LOCK;
   Channel *ch = channel(cam, c);
   if (!ch) return;
-  *completed = ch->completed, *failures = ch->failures, *timeouts = ch->timeouts, *underruns = ch->underruns;
-  *aborted = ch->aborted, *missing = 0, *wrong = 0, *size_mismatch = ch->size_mismatch;
+  *completed = ch->stats.completed, *failures = ch->stats.failures, *timeouts = ch->stats.timeouts, *underruns = ch->stats.underruns;
+  *aborted = ch->stats.aborted, *missing = 0, *wrong = 0, *size_mismatch = ch->stats.size_mismatch;
 }
 
 EXPORT void CSharp_GetPacketStatistics(CameraObject *cam, unsigned short c, unsigned int *received, unsigned int *missing,
@@ -1119,27 +1110,27 @@ EXPORT void CSharp_GetPacketStatistics(CameraObject *cam, unsigned short c, unsi
   LOCK;  // loopback loses nothing: every packet sent is received once
   Channel *ch = channel(cam, c);
   if (!ch) return;
-  *received = ch->packets, *missing = 0, *error = 0, *ignored = 0, *resend_requests = 0, *resent = 0, *duplicated = 0;
+  *received = ch->stats.packets, *missing = 0, *error = 0, *ignored = 0, *resend_requests = 0, *resent = 0, *duplicated = 0;
 }
 
 EXPORT void CSharp_GetRecieveTimeStatistics(CameraObject *cam, unsigned short c, StatisticsData *out) {
   LOCK;
   Channel *ch = channel(cam, c);
-  if (ch && out) *out = ch->times;
+  if (ch && out) *out = ch->stats.times;
 }
 
 static double seconds_streaming(Channel *ch) {
-  return std::max(1e-6, std::chrono::duration<double>(Clock::now() - ch->since).count());
+  return std::max(1e-6, std::chrono::duration<double>(Clock::now() - ch->stats.since).count());
 }
 
 EXPORT int CSharp_GetNetSpeed(CameraObject *cam, unsigned short c) {
   LOCK;
   Channel *ch = channel(cam, c);
-  return ch ? (int)(ch->bytes / seconds_streaming(ch)) : -1;
+  return ch ? (int)(ch->stats.bytes / seconds_streaming(ch)) : -1;
 }
 
 EXPORT float CSharp_GetBlockRate(CameraObject *cam, unsigned short c) {
   LOCK;
   Channel *ch = channel(cam, c);
-  return ch ? (float)(ch->completed / seconds_streaming(ch)) : -1;
+  return ch ? (float)(ch->stats.completed / seconds_streaming(ch)) : -1;
 }

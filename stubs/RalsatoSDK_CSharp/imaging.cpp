@@ -10,7 +10,14 @@
 #include <cmath>
 #include <cstring>
 
-unsigned int bytes_per_pixel(unsigned int format) {
+// An image as the processing calls see it: the info and the bytes, from a PhotoInfo or a C# array.
+struct Img {
+  PhotoInfoCSharp *info;
+  unsigned char *data;
+  size_t size;
+};
+
+static unsigned int bytes_per_pixel(unsigned int format) {
   switch (format) {
     case Mono8: return 1;
     case RGB8: case BGR8: return 3;

@@ -65,20 +65,25 @@ struct Frame {
   long long micros;  // how long the frame took to make and hand over
 };
 
+struct Statistics {  // of a channel, since StreamOn
+  unsigned int completed = 0, failures = 0, timeouts = 0, underruns = 0, aborted = 0, size_mismatch = 0;
+  unsigned int packets = 0;
+  unsigned long long bytes = 0;
+  std::chrono::steady_clock::time_point since = std::chrono::steady_clock::now();
+  StatisticsData times = {0, 1000, RECIEVE_TIME_STATISTICS_LENGTH, 0, 0, 0, 0, 0, {}};  // microseconds
+};
+
 struct Channel {
-  bool on = false;
+  // the host's settings of the stream
   unsigned int max_buffer = 4, select_timeout = 1000, packet_timeout = 40, block_timeout = 1000;
   double resend_ratio = 0.1;
   int resend = 1;
   RoiPoint roi = {0, 0, 0, 0};  // size 0: the whole sensor
+  // the stream
+  bool on = false;
   std::deque<Frame> queue;
   unsigned short block_id = 0;
-  // statistics since StreamOn
-  unsigned int completed = 0, failures = 0, timeouts = 0, underruns = 0, aborted = 0, size_mismatch = 0;
-  unsigned int packets = 0;
-  unsigned long long bytes = 0;
-  std::chrono::steady_clock::time_point since;
-  StatisticsData times = {};
+  Statistics stats;
   std::vector<unsigned char> plain;  // the buffer that PhotoInfo.pixel points at after a plain capture
 };
 
@@ -102,13 +107,6 @@ struct CameraObject {
   std::map<std::string, std::vector<unsigned char>> out;  // buffers of the plain processing calls
 };
 
-// An image as the processing calls see it: the info and the bytes, from a PhotoInfo or a C# array.
-struct Img {
-  PhotoInfoCSharp *info;
-  unsigned char *data;
-  size_t size;
-};
-
 struct Calib {
   double K[9], Kc[5];
 };
@@ -123,7 +121,6 @@ void extrinsics(int sensor, double R[9], double T[3]);
 bool calibration(CameraObject *cam, Calib &depth, Calib &rgb, double R[9], double T[3]);
 
 // imaging.cpp
-unsigned int bytes_per_pixel(unsigned int format);
 size_t image_bytes(const PhotoInfoCSharp &info);
 
 // wrap.cpp: the SWIG side of every entry point
