@@ -22,6 +22,9 @@ sealed class Camera : IDisposable {
     return cam;
   }
 
+  // A path for a file in a new temporary folder.
+  public static string TempFile(string name) => Path.Combine(Directory.CreateTempSubdirectory().FullName, name);
+
   public void Dispose() => RalsatoSDK_CSharp.DestroyCamera(Obj);
 
   public static implicit operator SWIGTYPE_p_CAMERA_OBJECT(Camera c) => c.Obj;

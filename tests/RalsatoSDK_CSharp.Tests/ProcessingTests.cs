@@ -41,8 +41,6 @@ public class ProcessingTests {
     return s;
   }
 
-  static string Temp(string name) => Path.Combine(Directory.CreateTempSubdirectory().FullName, name);
-
   static string[] DataLines(string path, string lastHeaderLine) {
     var lines = File.ReadAllLines(path);
     return lastHeaderLine == null ? lines : lines.SkipWhile(l => !l.StartsWith(lastHeaderLine)).Skip(1).ToArray();
@@ -128,7 +126,7 @@ public class ProcessingTests {
     Assert.Equal(new short[] { 1000, 1000, 0, 2000 }, z);
     Assert.Equal(-1, GetCloudPlaneZCSharp(cam, Square.Info, Square.Data, Square.Size, z, 3));
     Assert.Equal(-1, GetCloudPlaneZCSharp(cam, Square.Info, Square.Data, 23, z, 4));
-    string png = Temp("z.png");
+    string png = Camera.TempFile("z.png");
     Assert.Equal(0, SaveCloudPlaneCSharp(cam, Square.Info, Square.Data, Square.Size, z, 4, png));
     var (w, h, px) = ReadPng16(png);
     Assert.Equal((2, 2), (w, h));
@@ -147,7 +145,7 @@ public class ProcessingTests {
   [Fact]
   public void SavedPointCloudsHoldThePointsWithADepthInMillimetres() {
     using var cam = Camera.Streaming(1);
-    string ply = Temp("c.ply"), pcd = Temp("c.pcd"), txt = Temp("c.txt");
+    string ply = Camera.TempFile("c.ply"), pcd = Camera.TempFile("c.pcd"), txt = Camera.TempFile("c.txt");
     Assert.Equal(0, SavePointCloudToPlyCSharp(cam, Square.Info, Square.Data, Square.Size, ply));
     Assert.Equal(0, SavePointCloudToPcdCSharp(cam, Square.Info, Square.Data, Square.Size, pcd));
     Assert.Equal(0, SavePointCloudToTxtCSharp(cam, Square.Info, Square.Data, Square.Size, txt));
@@ -241,7 +239,7 @@ public class ProcessingTests {
   [Fact]
   public void SaveToBMPWritesGrayAndColourImages() {
     using var cam = Camera.Streaming(0, 1, 2);
-    string gray = Temp("gray.bmp"), rgb = Temp("rgb.bmp");
+    string gray = Camera.TempFile("gray.bmp"), rgb = Camera.TempFile("rgb.bmp");
     Shot g = Take(cam, 0), c = Take(cam, 2);
     Assert.Equal(0, SaveToBMPCSharp(cam, g.Info, g.Data, g.Size, gray));
     var (w, h, bits, _) = ReadBmp(gray, 0, 0);
@@ -264,7 +262,7 @@ public class ProcessingTests {
   [Fact]
   public void SaveDepthToPngWritesTheDepth() {
     using var cam = Camera.Streaming(0, 1);
-    string png = Temp("depth.png");
+    string png = Camera.TempFile("depth.png");
     Shot p = Take(cam, 1);
     Assert.Equal(0, SaveDepthToPngCSharp(cam, p.Info, p.Data, p.Size, png));
     var (w, h, px) = ReadPng16(png);
@@ -297,7 +295,7 @@ public class ProcessingTests {
     roi.offset_x = 30;
     Assert.Equal(0, ImageRoiCrop(cam, photo, roi, part));
     Assert.Equal((100u, 50u, 5000u), (part.pixel_width, part.pixel_height, part.pixel_length));
-    string bmp = Temp("part.bmp");
+    string bmp = Camera.TempFile("part.bmp");
     Assert.Equal(0, SaveToBMP(cam, part, bmp));
     Assert.Equal(cropped[0], ReadBmp(bmp, 0, 0).at[0]);
     Assert.Throws<ArgumentNullException>(() => ImageRoiCrop(cam, photo, roi, null));
@@ -334,7 +332,7 @@ public class ProcessingTests {
     float[] fused = new float[6 * 640 * 480];
     FusionImageTo3DCSharp(cam, c.Info, c.Data, c.Size, p.Info, p.Data, p.Size, fused, fused.Length);
     int valid = Shorts(p.Data).Where((_, i) => i % 3 == 2).Count(v => v != 0);
-    string ply = Temp("fused.ply"), pcd = Temp("fused.pcd"), txt = Temp("fused.txt");
+    string ply = Camera.TempFile("fused.ply"), pcd = Camera.TempFile("fused.pcd"), txt = Camera.TempFile("fused.txt");
     Assert.Equal(0, SavePointCloudWithImageToPlyCSharp(cam, p.Info, p.Data, p.Size, fused, fused.Length, ply));
     Assert.Contains("property uchar red\nproperty uchar green\nproperty uchar blue\nend_header\n", File.ReadAllText(ply));
     string[] lines = DataLines(ply, "end_header");
@@ -377,7 +375,7 @@ public class ProcessingTests {
     Assert.Equal(-1, Fusion3DToRGBCSharp(cam, p.Info, p.Data, p.Size, p.Info, p.Data, p.Size, a, distorted, distorted.Length));
 
     using PhotoInfo cloud = TakePlain(cam, 1), colour = TakePlain(cam, 2), onGrid = new PhotoInfo();
-    string png = Temp("grid.png");
+    string png = Camera.TempFile("grid.png");
     Assert.Equal(0, Fusion3DToRGB(cam, colour, cloud, onGrid));
     Assert.Equal(0, SaveDepthToPng(cam, onGrid, png));
     Assert.Equal(da.Where((_, i) => i % 3 == 2).Select(v => (ushort)v), ReadPng16(png).px);

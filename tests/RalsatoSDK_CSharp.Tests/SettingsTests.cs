@@ -14,8 +14,6 @@ public class SettingsTests {
     return data[0];
   }
 
-  static string Temp(string name) => Path.Combine(Directory.CreateTempSubdirectory().FullName, name);
-
   static object[] Row(string node, Func<Cam, int, int> set, Func<Cam, int> get, int good, int bad) => new object[] { node, set, get, good, bad };
 
   public static IEnumerable<object[]> Settings() {
@@ -62,7 +60,7 @@ public class SettingsTests {
   [Fact]
   public void ExposureTimeIsSeenThroughEveryViewOfItsNode() {
     using var cam = new Camera();
-    string config = Temp("user.cfg"), xml = Temp("camera.xml");
+    string config = Camera.TempFile("user.cfg"), xml = Camera.TempFile("camera.xml");
     try {
       Assert.Equal(0, SetExposureTime(cam, 5000, 0));
       Assert.Equal(5000, GetExposureTime(cam, 0));
@@ -90,7 +88,7 @@ public class SettingsTests {
   [Fact]
   public void LoadUserConfigAppliesNothingFromAFileWithABadLine() {
     using var cam = new Camera();
-    string config = Temp("user.cfg");
+    string config = Camera.TempFile("user.cfg");
     Assert.Equal(-1, LoadUserConfig(cam, config));
     foreach (string bad in new[] { "NoSuchNode=1", "ExposureTime=fast", "ExposureTime=99", "DeviceSerialNumber=X", "TriggerSoftware=1" }) {
       File.WriteAllText(config, "Height=240\n" + bad + "\n");
@@ -102,7 +100,7 @@ public class SettingsTests {
   [Fact]
   public void GetXMLBufferSizeIsTheSizeOfTheXml() {
     using var cam = new Camera();
-    string xml = Temp("camera.xml");
+    string xml = Camera.TempFile("camera.xml");
     SaveXmlToLocal(cam, xml);
     int size = Out(p => GetXMLBufferSize(cam, p));
     Assert.Equal(new FileInfo(xml).Length, size);
@@ -270,7 +268,7 @@ public class SettingsTests {
   [Fact]
   public void UpgradesAreHandedToTheCameraAndLogged() {
     using var cam = new Camera();
-    string image = Temp("fw.bin"), folder = Path.GetDirectoryName(image);
+    string image = Camera.TempFile("fw.bin"), folder = Path.GetDirectoryName(image);
     File.WriteAllBytes(image, new byte[] { 1, 2, 3 });
     Assert.Equal(0, FirmwareUpgrade(cam, image));
     Assert.Equal(0, KernelUpgrade(cam, image));
