@@ -546,9 +546,10 @@ static bool read_register(Device *dev, unsigned int addr, unsigned int &out) {
   for (auto &n : dev->nodes) {
     if (n.addr != addr || n.type == TYPE_STRING) continue;
     if (n.access == WO) return false;
-    float f = (float)value_of(dev, n);
+    const double v = value_of(dev, n);
+    const float f = (float)v;
     if (n.type == TYPE_FLOAT) memcpy(&out, &f, 4);
-    else out = (unsigned int)(long long)value_of(dev, n);
+    else out = (unsigned int)(long long)v;
     return true;
   }
   switch (addr) {

@@ -284,17 +284,14 @@ static void points_in(const Img &raw, const PhotoInfoCSharp &image, const Rig &r
 static int fuse_to_3d(CameraObject *cam, const Img &image, const Img &raw, float *out, size_t count) {
   Rig r;
   if (!usable(image, {Mono8, RGB8, BGR8}) || !usable(raw, {Coord3D_ABC16}) || !out || count < 6 * pixels(raw) || !rig(cam, r)) return -1;
-  std::fill(out, out + 6 * pixels(raw), 0.0f);
+  for (size_t i = 0; i < pixels(raw); i++)  // every point keeps its place; colour only where the image sees it
+    for (int k = 0; k < 3; k++) out[6 * i + k] = (float)mm(raw, xyz(raw, i)[k]), out[6 * i + 3 + k] = 0;
   const bool bgr = image.info->pixel_format == BGR8;
-  points_in(raw, *image.info, r, true, [&](size_t i, const double P[3], int x, int y) {
-    for (int k = 0; k < 3; k++) out[6 * i + k] = (float)P[k];
+  points_in(raw, *image.info, r, true, [&](size_t i, const double *, int x, int y) {
     const size_t at = (size_t)y * image.info->pixel_width + x;
     for (int k = 0; k < 3; k++)
       out[6 * i + 3 + k] = image.info->pixel_format == Mono8 ? image.data[at] : image.data[3 * at + (bgr ? 2 - k : k)];
   });
-  for (size_t i = 0; i < pixels(raw); i++)  // points that no image pixel sees keep their place, without colour
-    if (!out[6 * i + 2] && xyz(raw, i)[2])
-      for (int k = 0; k < 3; k++) out[6 * i + k] = (float)mm(raw, xyz(raw, i)[k]);
   return 0;
 }
 
