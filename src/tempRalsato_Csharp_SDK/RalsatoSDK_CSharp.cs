@@ -468,7 +468,7 @@ public class RalsatoSDK_CSharp {
     return ret;
   }
 
-  public static int GetXMLBuffer(SWIGTYPE_p_CAMERA_OBJECT camera_obj, string buffer) {
+  public static int GetXMLBuffer(SWIGTYPE_p_CAMERA_OBJECT camera_obj, System.Text.StringBuilder buffer) {
     int ret = RalsatoSDK_CSharpPINVOKE.GetXMLBuffer(SWIGTYPE_p_CAMERA_OBJECT.getCPtr(camera_obj), buffer);
     return ret;
   }

@@ -104,7 +104,9 @@ public class SettingsTests {
     SaveXmlToLocal(cam, xml);
     int size = Out(p => GetXMLBufferSize(cam, p));
     Assert.Equal(new FileInfo(xml).Length, size);
-    Assert.Equal(0, GetXMLBuffer(cam, new string(' ', size)));
+    var buffer = new System.Text.StringBuilder(new string(' ', size));
+    Assert.Equal(0, GetXMLBuffer(cam, buffer));
+    Assert.Equal(File.ReadAllText(xml), buffer.ToString());
     Assert.Equal(-1, SaveXmlToLocal(cam, Path.Combine(xml, "no", "such", "folder.xml")));
   }
 

@@ -478,7 +478,7 @@ internal partial class RalsatoSDK_CSharpPINVOKE {
   public static extern int GetXMLBufferSize(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("RalsatoSDK_CSharp", EntryPoint="CSharp_GetXMLBuffer")]
-  public static extern int GetXMLBuffer(HandleRef jarg1, string jarg2);
+  public static extern int GetXMLBuffer(HandleRef jarg1, System.Text.StringBuilder jarg2);
 
   [DllImport("RalsatoSDK_CSharp", EntryPoint="CSharp_SaveUserConfig")]
   public static extern int SaveUserConfig(HandleRef jarg1, string jarg2);
